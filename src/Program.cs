@@ -36,7 +36,7 @@ namespace ProgramDelegates3
             SomeDelegate myDelegate = new SomeDelegate(LinkedMethod);
             // Replaces A with the mapped copy, e.g. 1..10 becomes 5, 10, ... 50.
             A = ReturnArray(A, myDelegate);
-            Console.WriteLine("\nAnd before delegate usage:");
+            Console.WriteLine("\nAnd after delegate usage:");
             foreach (int j in A)
             {
                 Console.Write(j + " ");
